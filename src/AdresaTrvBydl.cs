@@ -21,8 +21,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v169 {
     public partial class AdresaTrvBydl : ValidationSectionBase {
         
         /// <summary>
-        /// Field order here differs from XmlElement Order; the XML sequence follows the Order
-        /// values, not declaration order.
+        /// Field order here follows XmlElement Order, not the section numbers; the XML sequence
+        /// follows the Order values, not declaration order.
         /// </summary>
         private string _Ulica;
         
@@ -49,8 +49,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v169 {
         private string _Obec;
         
         /// <summary>
-        /// A null list writes no SekciaCisloFO elements; XmlSerializer creates the list on reading
-        /// when matching elements occur.
+        /// A null list writes no SekciaCisloFO elements; XmlSerializer creates the list on reading,
+        /// empty when no matching elements occur.
         /// </summary>
         private System.Collections.Generic.List<SekciaCisloFO> _SekciaCisloFO;
         

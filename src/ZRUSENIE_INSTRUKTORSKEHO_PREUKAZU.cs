@@ -31,8 +31,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v169 {
         /// </summary>
         [XmlElement(Order=0)]
         public System.Collections.Generic.List<PrvaSekcia> PrvaSekcia {
-            // A null list omits the section from the XML; on reading, a missing section leaves the
-            // property null, not an empty list.
+            // A null list omits the section from the XML; on reading, a missing section leaves an
+            // empty list, not null.
             [System.Diagnostics.DebuggerStepThrough()]
             get {
                 return this._PrvaSekcia;
